@@ -1,0 +1,4 @@
+namespace ormosia.Droid
+{
+    public class Resource { public class Layout { public const int Tabbar = 1, Toolbar = 2; } }
+}
