@@ -33,8 +33,7 @@ namespace ormosia.Droid
         {
             try
             {
-                var service = Context.SensorService;
-                var sensorManager = (SensorManager)GetSystemService(service);
+                var sensorManager = (SensorManager)GetSystemService(Context.SensorService);
                 var sensor = sensorManager.GetDefaultSensor(SensorType.Light);
                 if (sensor != null)
                     return true;
