@@ -9,7 +9,6 @@ namespace Android.Content.PM { enum ConfigChanges { Orientation = 128, ScreenSiz
 namespace Android.OS { public class Bundle { } }
 namespace Android.Hardware { public enum SensorType { Light } public class SensorManager { public object Light; public object GetDefaultSensor(SensorType type) => Light; } }
 namespace Android.Graphics { static class Color { public static uint ParseColor(string hex) => 0xFF000000 | Convert.ToUInt32(hex.Substring(1), 16); } }
-namespace Android.Media.Session { class MediaSession { } }
 namespace Xamarin.Forms { public class Application { } static class Forms { public static void Init(Context context, Bundle bundle) { } } }
 namespace Xamarin.Essentials { static class Platform { public static void Init(Context context, Bundle bundle) { } } }
 namespace Rg.Plugins.Popup { static class Popup { public static void Init(Context context, Bundle bundle) { } } }

@@ -6,7 +6,6 @@ using Android.OS;
 using Android.Hardware;
 using Xamarin.Forms.Platform.Android;
 using Android.Content;
-using static Android.Media.Session.MediaSession;
 using ormosia;
 
 namespace ormosia.Droid
